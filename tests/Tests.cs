@@ -20,6 +20,8 @@ public class Tests
         provider.Initialize("pdf", new NameValueCollection { { "pdfSerializerType", "Serializer" } });
         var prefix = typeof(PDFSerializationProvider).GetField("_prefix", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         Assert.Equal("", prefix.GetValue(provider));
+        new ProviderCollection { provider };
+        Assert.Equal("pdf", provider.Name);
 
         foreach (var config in new[] { new NameValueCollection(), new NameValueCollection { { "pdfSerializerType", "" } } })
         {

@@ -8,6 +8,7 @@ namespace Ralrovia.TALVETO.PDFCreator.Configuration
 
         public override void Initialize(string name, System.Collections.Specialized.NameValueCollection config)
         {
+            base.Initialize(name, config);
             _type = config["pdfSerializerType"];
             // Both a missing key and an empty value are rejected, so initialization fails here
             // rather than later.
